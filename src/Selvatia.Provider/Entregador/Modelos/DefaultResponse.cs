@@ -1,0 +1,6 @@
+namespace ApiClient.Abstractions.Entregador.Modelos
+{
+	public class DefaultResponse : GenericResponse<string>
+	{
+	}
+}

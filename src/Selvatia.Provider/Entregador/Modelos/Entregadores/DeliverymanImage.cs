@@ -1,0 +1,8 @@
+namespace ApiClient.Abstractions.Entregador.Modelos.Entregadores
+{
+    public class DeliverymanImage
+    {
+        public string Type { get; set; }
+        public string Image { get; set; }
+    }
+}

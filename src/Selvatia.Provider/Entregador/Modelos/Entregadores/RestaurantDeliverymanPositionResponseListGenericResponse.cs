@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace ApiClient.Abstractions.Entregador.Modelos.Entregadores
+{
+    public class RestaurantDeliverymanPositionResponseListGenericResponse : GenericResponse<List<RestaurantDeliverymanPositionResponse>>
+    {
+    }
+}

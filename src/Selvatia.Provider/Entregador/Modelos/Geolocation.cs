@@ -1,0 +1,8 @@
+namespace ApiClient.Abstractions.Entregador.Modelos
+{
+	public class Geolocation
+	{
+		public double Latitude { get; set; }
+		public double Longitude { get; set; }
+	}
+}

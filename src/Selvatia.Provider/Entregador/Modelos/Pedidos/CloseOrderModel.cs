@@ -1,0 +1,7 @@
+namespace ApiClient.Abstractions.Entregador.Modelos.Pedidos
+{
+    public class CloseOrderModel
+    {
+        public string OrderId { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ApiClient.Abstractions.Entregador.Modelos.Sign
+{
+    public class SignInResponse : GenericResponse<SignInContent>
+    {
+    }
+}
