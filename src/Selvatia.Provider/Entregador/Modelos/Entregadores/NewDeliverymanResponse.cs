@@ -1,6 +1,6 @@
 namespace ApiClient.Abstractions.Entregador.Modelos.Entregadores
 {
-    public class NewDeliverymanResponse : GenericResponse<Deliveryman>
+    public class NewDeliverymanResponse : GenericResponse<DeliverymanResponse>
     {
     }
 }

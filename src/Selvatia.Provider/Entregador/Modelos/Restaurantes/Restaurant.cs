@@ -14,6 +14,6 @@ namespace ApiClient.Abstractions.Entregador.Modelos.Restaurantes
 		public string Telephone { get; set; }
 		public string Email { get; set; }
 		public RestaurantAddress Address { get; set; }
-		public List<Deliveryman> Deliveryman { get; set; }
+		public List<DeliverymanResponse> Deliveryman { get; set; }
 	}
 }

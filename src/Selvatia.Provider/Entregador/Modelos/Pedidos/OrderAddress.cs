@@ -1,0 +1,6 @@
+namespace ApiClient.Abstractions.Entregador.Modelos.Pedidos
+{
+    public class OrderAddress : Address
+    {
+    }
+}

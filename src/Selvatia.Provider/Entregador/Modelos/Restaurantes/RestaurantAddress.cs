@@ -1,0 +1,6 @@
+namespace ApiClient.Abstractions.Entregador.Modelos.Restaurantes
+{
+	public class RestaurantAddress : Address
+	{
+	}
+}
